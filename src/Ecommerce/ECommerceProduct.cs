@@ -1,0 +1,44 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Yandex.Metrica.Ecommerce
+{
+    [Register("com/yandex/metrica/ecommerce/ECommerceProduct", DoNotGenerateAcw = true)]
+    public class ECommerceProduct : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("com/yandex/metrica/ecommerce/ECommerceProduct", typeof(ECommerceProduct));
+
+        internal static IntPtr class_ref
+        {
+            get { return _members.JniPeerType.PeerReference.Handle; }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public override JniPeerMembers JniPeerMembers
+        {
+            get { return _members; }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        protected override IntPtr ThresholdClass
+        {
+            get { return _members.JniPeerType.PeerReference.Handle; }
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        protected override Type ThresholdType
+        {
+            get { return _members.ManagedPeerType; }
+        }
+
+        protected ECommerceProduct(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+    }
+}
