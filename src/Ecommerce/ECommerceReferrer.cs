@@ -40,5 +40,18 @@ namespace Com.Yandex.Metrica.Ecommerce
         protected ECommerceReferrer(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
+
+        [Register(".ctor", "()V", "")]
+        public unsafe ECommerceReferrer() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            const string __id = "()V";
+
+            if (Handle != IntPtr.Zero)
+                return;
+
+            var __r = _members.InstanceMethods.StartCreateInstance(__id, GetType(), null);
+            SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
+            _members.InstanceMethods.FinishCreateInstance(__id, this, null);
+        }
     }
 }

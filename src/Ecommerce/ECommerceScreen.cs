@@ -40,5 +40,28 @@ namespace Com.Yandex.Metrica.Ecommerce
         protected ECommerceScreen(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
+
+        [Register(".ctor", "(Ljava/lang/String;)V", "")]
+        public unsafe ECommerceScreen(string p0) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            const string __id = "(Ljava/lang/String;)V";
+
+            if (Handle != IntPtr.Zero)
+                return;
+
+            IntPtr native_p0 = JNIEnv.NewString(p0);
+            try
+            {
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue(native_p0);
+                var __r = _members.InstanceMethods.StartCreateInstance(__id, GetType(), __args);
+                SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
+                _members.InstanceMethods.FinishCreateInstance(__id, this, __args);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(native_p0);
+            }
+        }
     }
 }

@@ -207,14 +207,25 @@ namespace JavaSide
         }
 
         /// <summary>A managed value as the Java side holds it: peers as their Java objects, lists and maps converted.</summary>
-        internal static object ToJava(object value) => value switch
+        internal static object ToJava(object value)
         {
-            IJavaObject peer => Get(peer.Handle),
-            string => value,
-            IDictionary map => map.Cast<DictionaryEntry>().ToDictionary(e => ToJava(e.Key), e => ToJava(e.Value)),
-            IEnumerable items => items.Cast<object>().Select(ToJava).ToList(),
-            _ => value,
-        };
+            switch (value)
+            {
+                case IJavaObject peer:
+                    return Get(peer.Handle);
+                case string:
+                    return value;
+                case IDictionary map:
+                    var javaMap = new Dictionary<object, object>();
+                    foreach (DictionaryEntry e in map)
+                        javaMap.Add(ToJava(e.Key), ToJava(e.Value));
+                    return javaMap;
+                case IEnumerable items:
+                    return items.Cast<object>().Select(ToJava).ToList();
+                default:
+                    return value;
+            }
+        }
 
         /// <summary>A Java value as type: Java objects as their peers, lists and maps converted.</summary>
         internal static object FromJava(object value, Type type)
