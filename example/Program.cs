@@ -2,6 +2,7 @@
 using Com.Yandex.Metrica;
 using Com.Yandex.Metrica.Ecommerce;
 using Java.Util;
+using JavaSide;
 
 // Revenue record
 var receipt = Revenue.Receipt.NewBuilder().WithData("order-data-42").WithSignature("sig-42").Build();
@@ -26,3 +27,20 @@ Console.WriteLine($"cart item quantity: {cartItem.Quantity}");
 Console.WriteLine(ECommerceEvent.AddCartItemEvent(cartItem).PublicDescription);
 var order = new ECommerceOrder("order-2026-12", new List<ECommerceCartItem> { cartItem });
 Console.WriteLine(ECommerceEvent.PurchaseEvent(order).PublicDescription);
+
+// Startup parameters: the example does the SDK's part, the Java calls on the callback's reference.
+var callback = new PrintingCallback();
+var startup = new IParamsCallback.Result("device-5150", "hash-5150", "https://get.example.test", "https://report.example.test", "uuid-0f3c",
+    new Dictionary<string, string> { ["clid0"] = "2026" }, null, null);
+Vm.CallVoidMethod(callback.Handle, "onReceive.(Lcom/yandex/metrica/IParamsCallback$Result;)V", startup.Handle);
+Vm.CallVoidMethod(callback.Handle, "onRequestError.(Lcom/yandex/metrica/IParamsCallback$Reason;Lcom/yandex/metrica/IParamsCallback$Result;)V",
+    IParamsCallback.Reason.Network.Handle, startup.Handle);
+
+class PrintingCallback : Java.Lang.Object, IParamsCallback
+{
+    public void OnReceive(IParamsCallback.Result p0)
+        => Console.WriteLine($"received: device ID {p0.DeviceId}, UUID {p0.Uuid}, get URL {p0.GetUrl}, report URL {p0.ReportUrl}, clids {string.Join(", ", p0.Clids.Select(c => $"{c.Key}={c.Value}"))}");
+
+    public void OnRequestError(IParamsCallback.Reason p0, IParamsCallback.Result p1)
+        => Console.WriteLine($"request error: {p0}");
+}
