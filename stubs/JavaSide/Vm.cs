@@ -174,8 +174,8 @@ namespace JavaSide
                 types.Add(t);
             var (method, register) = types.Concat(type.GetInterfaces())
                 .SelectMany(t => t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                .Select(m => (m, m.GetCustomAttribute<RegisterAttribute>()))
-                .FirstOrDefault(r => r.Item2?.Name == name && r.Item2.Signature == signature && !string.IsNullOrEmpty(r.Item2.Connector));
+                .Select(m => (method: m, register: m.GetCustomAttribute<RegisterAttribute>()))
+                .FirstOrDefault(r => r.register?.Name == name && r.register.Signature == signature && !string.IsNullOrEmpty(r.register.Connector));
             if (method == null)
                 throw new Java.Lang.Throwable("java.lang.AbstractMethodError: " + id);
             var connector = register.Connector.Split(':', 2);
