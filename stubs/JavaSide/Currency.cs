@@ -1,5 +1,5 @@
-// Stand-in for the Java side of java.util.Currency in the stand-in VM: one instance per ISO 4217
-// code, which is three capital letters.
+// Stand-in for the Java SDK's side: java.util.Currency as the SDK's Java code sees it, one instance per
+// ISO 4217 code, which is three capital letters.
 using System.Collections.Concurrent;
 using System.Linq;
 

@@ -1,8 +1,9 @@
-// Stand-in for the Java VM that JNI reaches on a device. Every Java reference is an entry in one
-// table; the Java classes are the small C# classes beside this file, found by their JNI names
-// ("com/yandex/metrica/Revenue$Builder" is JavaSide.com.yandex.metrica.Revenue.Builder), their
-// members picked by name and by the descriptor's parameter kinds. A Java call on an app's own
-// Java.Lang.Object goes where Mono.Android sends it: through the [Register] connector's handler.
+// Stand-in for the Java SDK's side of JNI: the Java VM that the SDK runs in on a device. Every
+// Java reference is an entry in one table; the Java classes are the small C# classes beside this
+// file, found by their JNI names ("com/yandex/metrica/Revenue$Builder" is
+// JavaSide.com.yandex.metrica.Revenue.Builder), their members picked by name and by the
+// descriptor's parameter kinds. A Java call on an app's own Java.Lang.Object goes where
+// Mono.Android sends it: through the [Register] connector's handler.
 using System;
 using System.Collections;
 using System.Collections.Concurrent;
