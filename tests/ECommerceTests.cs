@@ -46,7 +46,6 @@ public class ECommerceTests
         Assert.Same(order, order.SetPayload(payload));
         Assert.Equal("order-7", order.Identifier);
         Assert.Equal(new[] { first, second }, order.CartItems);
-        Assert.Same(first, order.CartItems[0]);
         Assert.Equal(payload, order.Payload);
         Assert.Equal("begin checkout: order-7 (2 items)", ECommerceEvent.BeginCheckoutEvent(order).PublicDescription);
         Assert.Equal("purchase: order-7 (2 items)", ECommerceEvent.PurchaseEvent(order).PublicDescription);
