@@ -119,13 +119,13 @@ namespace Java.Interop
             public JniObjectReference GetObjectValue(string encodedMember, IJavaPeerable self)
             {
                 var target = Target(self);
-                return new(Vm.NewRef(Vm.Field(target, target.GetType(), encodedMember).GetValue(target)));
+                return new(Vm.NewRef(Vm.Field(target, null, encodedMember).GetValue(target)));
             }
 
             public void SetValue(string encodedMember, IJavaPeerable self, JniObjectReference value)
             {
                 var target = Target(self);
-                Vm.Field(target, target.GetType(), encodedMember).SetValue(target, Vm.Get(value.Handle));
+                Vm.Field(target, null, encodedMember).SetValue(target, Vm.Get(value.Handle));
             }
         }
 

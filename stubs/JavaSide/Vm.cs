@@ -116,7 +116,7 @@ namespace JavaSide
         }
 
         internal static FieldInfo Field(object self, Type type, string id)
-            => type.GetField(id[..id.IndexOf('.')], BindingFlags.Public | (self == null ? BindingFlags.Static : BindingFlags.Instance))
+            => (type ?? self.GetType()).GetField(id[..id.IndexOf('.')], BindingFlags.Public | (self == null ? BindingFlags.Static : BindingFlags.Instance))
                 ?? throw new Java.Lang.Throwable("java.lang.NoSuchFieldError: " + id);
 
         static T Find<T>(IEnumerable<T> candidates, string id) where T : MethodBase
