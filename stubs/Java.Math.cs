@@ -10,7 +10,8 @@ namespace Java.Math
     public sealed class BigDecimal : Java.Lang.Object
     {
         public BigDecimal(string val)
-            : base(Vm.NewRef(decimal.Parse(val, NumberStyles.Float, CultureInfo.InvariantCulture)), JniHandleOwnership.TransferLocalRef)
+            : base(Vm.NewRef(decimal.TryParse(val, NumberStyles.Float, CultureInfo.InvariantCulture, out var value)
+                ? value : throw new Java.Lang.Throwable("java.lang.NumberFormatException: " + val)), JniHandleOwnership.TransferLocalRef)
         {
         }
 
