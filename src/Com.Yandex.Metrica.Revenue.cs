@@ -154,7 +154,7 @@ namespace Com.Yandex.Metrica
 				__args [0] = new JniArgumentValue (p0);
 				// A null currency is passed to Java as a zero handle (Java null). Whether Java
 				// accepts that is decided on the Java side.
-				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : p1.Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("newBuilder.(DLjava/util/Currency;)Lcom/yandex/metrica/Revenue$Builder;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Yandex.Metrica.Revenue.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -174,7 +174,7 @@ namespace Com.Yandex.Metrica
 				// The first argument is a long because the signature starts with J. The value is
 				// in micros, so one unit of currency is passed as 1000000.
 				__args [0] = new JniArgumentValue (p0);
-				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : p1.Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("newBuilderWithMicros.(JLjava/util/Currency;)Lcom/yandex/metrica/Revenue$Builder;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Yandex.Metrica.Revenue.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -363,7 +363,7 @@ namespace Com.Yandex.Metrica
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// There is no local ref to free here because the existing peer handle is
 					// passed directly. KeepAlive in finally protects that handle.
-					__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+					__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<global::Com.Yandex.Metrica.Revenue.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
@@ -397,7 +397,7 @@ namespace Com.Yandex.Metrica
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// A null receipt is passed as a zero handle, which is Java null.
-					__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+					__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<global::Com.Yandex.Metrica.Revenue.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {

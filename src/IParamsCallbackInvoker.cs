@@ -83,7 +83,7 @@ namespace Com.Yandex.Metrica {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null managed argument crosses as a null JNI reference, so the Java side sees null
 			// rather than a peer.
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 		}
 
@@ -95,8 +95,8 @@ namespace Com.Yandex.Metrica {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			// The enum value is passed by its existing handle; no local reference is created here,
 			// so nothing needs deleting afterwards.
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
+			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : p1.Handle);
 			// Dispatch is abstract-virtual on the Java object wrapped by this invoker, so the Java
 			// implementation runs, not a managed one.
 			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);

@@ -75,7 +75,7 @@ namespace Com.Yandex.Metrica {
 					__args [6] = new JniArgumentValue (native_p6);
 					// The features object is passed by its existing handle and is not deleted
 					// below; KeepAlive keeps it reachable until the call ends.
-					__args [7] = new JniArgumentValue ((p7 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p7).Handle);
+					__args [7] = new JniArgumentValue ((p7 == null) ? IntPtr.Zero : p7.Handle);
 					// Start/Finish split creation so the managed peer is bound to the new handle
 					// before the Java constructor can call back into overridden members.
 					var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/util/Map;Ljava/util/Map;Lcom/yandex/metrica/FeaturesResult;)V", GetType (), __args);
