@@ -1,4 +1,5 @@
-// The library's example: runs each job on its own values and prints what comes back through the bindings.
+// The library's example: builds revenue records and e-commerce events and receives startup parameters,
+// each on its own values, and prints what comes back through the bindings.
 using Com.Yandex.Metrica;
 using Com.Yandex.Metrica.Ecommerce;
 using Java.Util;
